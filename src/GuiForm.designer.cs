@@ -35,6 +35,7 @@ namespace Alvatra.Notify {
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.InstallUpgradeDisplaysButton = new System.Windows.Forms.Button();
             this.GrowlLinkLabel = new System.Windows.Forms.LinkLabel();
+            this.SetupGrowlLinkLabel = new System.Windows.Forms.LinkLabel();
             this.UpdateGrowlCheckBox = new System.Windows.Forms.CheckBox();
             this.GrowlCheckBox = new System.Windows.Forms.CheckBox();
             this.CommandLineTextBox = new System.Windows.Forms.TextBox();
@@ -196,6 +197,17 @@ namespace Alvatra.Notify {
             this.GrowlLinkLabel.Text = "Growl For Windows";
             this.GrowlLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.GrowlLinkLabel_LinkClicked);
             // 
+            // SetupGrowlLinkLabel
+            // 
+            this.SetupGrowlLinkLabel.AutoSize = true;
+            this.SetupGrowlLinkLabel.Location = new System.Drawing.Point(12, 248);
+            this.SetupGrowlLinkLabel.Name = "SetupGrowlLinkLabel";
+            this.SetupGrowlLinkLabel.Size = new System.Drawing.Size(226, 13);
+            this.SetupGrowlLinkLabel.TabIndex = 11;
+            this.SetupGrowlLinkLabel.TabStop = true;
+            this.SetupGrowlLinkLabel.Text = "How to set up the alvatra-notify display in Growl";
+            this.SetupGrowlLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.SetupGrowlLinkLabel_LinkClicked);
+            // 
             // UpdateGrowlCheckBox
             // 
             this.UpdateGrowlCheckBox.AutoSize = true;
@@ -268,6 +280,7 @@ namespace Alvatra.Notify {
             this.ClientSize = new System.Drawing.Size(342, 362);
             this.Controls.Add(this.CancelButton);
             this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.SetupGrowlLinkLabel);
             this.Controls.Add(this.RunCommandLineButton);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.PollingIntervalNumericUpDown);
@@ -315,6 +328,7 @@ namespace Alvatra.Notify {
         public System.Windows.Forms.TextBox CommandLineTextBox;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.LinkLabel GrowlLinkLabel;
+        private System.Windows.Forms.LinkLabel SetupGrowlLinkLabel;
 		private System.Windows.Forms.Button InstallUpgradeDisplaysButton;
 	}
 }
