@@ -76,7 +76,7 @@ namespace Alvatra.Notify
             {
                 // Each whitespace run becomes one semicolon, so "c# .net\r\nwpf" gives "-t
                 // c#;.net;wpf".
-                sb.AppendFormat(" -t {0}", Regex.Replace(TagsTextBox.Text, @"\s+", ";").Trim());
+                sb.AppendFormat(" -t {0}", Regex.Replace(TagsTextBox.Text.Trim(), @"\s+", ";"));
             }
 
             // Always emitted; with no site checked this leaves a bare "-s".
