@@ -104,7 +104,7 @@ public class GuiFormTests
                 {
                     var line = reader.ReadLine();
                     request.Append(line).Append("\r\n");
-                    if (line == "") blankLines++;
+                    if (string.IsNullOrEmpty(line)) blankLines++;
                 }
                 var bytes = Encoding.UTF8.GetBytes(answer);
                 stream.Write(bytes, 0, bytes.Length);
