@@ -56,7 +56,7 @@ namespace Alvatra.Notify
             var sb = new StringBuilder();            
             // Only intervals above the 60-second minimum are passed, so the default 60 adds no
             // option; 90 gives " -p 90".
-            if (PollingIntervalNumericUpDown.Value > 60)
+            if (PollingIntervalNumericUpDown.Value > PollingIntervalNumericUpDown.Minimum)
             {
                 sb.AppendFormat(" -p {0}", (int)PollingIntervalNumericUpDown.Value);
             }
