@@ -58,7 +58,7 @@ namespace Alvatra.Notify
             // option; 90 gives " -p 90".
             if (PollingIntervalNumericUpDown.Value > PollingIntervalNumericUpDown.Minimum)
             {
-                sb.AppendFormat(" -p {0}", (int)PollingIntervalNumericUpDown.Value);
+                sb.AppendFormat(" -p {0}", PollingInterval);
             }
             if (GrowlCheckBox.Checked)
             {
